@@ -1,0 +1,9 @@
+namespace GLib
+{
+    /// <summary>
+    /// Empty class that declares no members.
+    /// </summary>
+    public class GLibPlaceholder
+    {
+    }
+}
