@@ -9,7 +9,420 @@ namespace GLib {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class CoordinateAxesNamesRow : global::System.Data.DataRow {
+            
+            private CoordinateAxesNamesDataTable tableCoordinateAxesNames;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CoordinateAxesNamesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCoordinateAxesNames = ((CoordinateAxesNamesDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CoordinateAxesName {
+                get {
+                    return ((string)(this[this.tableCoordinateAxesNames.CoordinateAxesNameColumn]));
+                }
+                set {
+                    this[this.tableCoordinateAxesNames.CoordinateAxesNameColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class CoordinateSystemTypesRow : global::System.Data.DataRow {
+            
+            private CoordinateSystemTypesDataTable tableCoordinateSystemTypes;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CoordinateSystemTypesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCoordinateSystemTypes = ((CoordinateSystemTypesDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte CoordinateSystemType {
+                get {
+                    return ((byte)(this[this.tableCoordinateSystemTypes.CoordinateSystemTypeColumn]));
+                }
+                set {
+                    this[this.tableCoordinateSystemTypes.CoordinateSystemTypeColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class CoordinateSystemsRow : global::System.Data.DataRow {
+            
+            private CoordinateSystemsDataTable tableCoordinateSystems;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CoordinateSystemsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCoordinateSystems = ((CoordinateSystemsDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CoordinateSystemID {
+                get {
+                    return ((string)(this[this.tableCoordinateSystems.CoordinateSystemIDColumn]));
+                }
+                set {
+                    this[this.tableCoordinateSystems.CoordinateSystemIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CoordinateSystemZN {
+                get {
+                    return ((string)(this[this.tableCoordinateSystems.CoordinateSystemZNColumn]));
+                }
+                set {
+                    this[this.tableCoordinateSystems.CoordinateSystemZNColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BaseSystemID {
+                get {
+                    try {
+                        return ((string)(this[this.tableCoordinateSystems.BaseSystemIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BaseSystemID\' in table \'CoordinateSystems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCoordinateSystems.BaseSystemIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BaseSystemZN {
+                get {
+                    try {
+                        return ((string)(this[this.tableCoordinateSystems.BaseSystemZNColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BaseSystemZN\' in table \'CoordinateSystems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCoordinateSystems.BaseSystemZNColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public byte CoordinateSystemType {
+                get {
+                    return ((byte)(this[this.tableCoordinateSystems.CoordinateSystemTypeColumn]));
+                }
+                set {
+                    this[this.tableCoordinateSystems.CoordinateSystemTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CoordinateAxesName {
+                get {
+                    try {
+                        return ((string)(this[this.tableCoordinateSystems.CoordinateAxesNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CoordinateAxesName\' in table \'CoordinateSystems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCoordinateSystems.CoordinateAxesNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectionID {
+                get {
+                    try {
+                        return ((string)(this[this.tableCoordinateSystems.ProjectionIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectionID\' in table \'CoordinateSystems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCoordinateSystems.ProjectionIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EllipsoidID {
+                get {
+                    try {
+                        return ((string)(this[this.tableCoordinateSystems.EllipsoidIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EllipsoidID\' in table \'CoordinateSystems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCoordinateSystems.EllipsoidIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PrimeMeridianID {
+                get {
+                    try {
+                        return ((string)(this[this.tableCoordinateSystems.PrimeMeridianIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrimeMeridianID\' in table \'CoordinateSystems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCoordinateSystems.PrimeMeridianIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GroupID {
+                get {
+                    try {
+                        return ((string)(this[this.tableCoordinateSystems.GroupIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GroupID\' in table \'CoordinateSystems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCoordinateSystems.GroupIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AreaID {
+                get {
+                    try {
+                        return ((string)(this[this.tableCoordinateSystems.AreaIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AreaID\' in table \'CoordinateSystems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCoordinateSystems.AreaIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Editable {
+                get {
+                    return ((bool)(this[this.tableCoordinateSystems.EditableColumn]));
+                }
+                set {
+                    this[this.tableCoordinateSystems.EditableColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InformationSource {
+                get {
+                    try {
+                        return ((string)(this[this.tableCoordinateSystems.InformationSourceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InformationSource\' in table \'CoordinateSystems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCoordinateSystems.InformationSourceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RevisionDate {
+                get {
+                    try {
+                        return ((string)(this[this.tableCoordinateSystems.RevisionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RevisionDate\' in table \'CoordinateSystems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCoordinateSystems.RevisionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remarks {
+                get {
+                    try {
+                        return ((string)(this[this.tableCoordinateSystems.RemarksColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Remarks\' in table \'CoordinateSystems\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCoordinateSystems.RemarksColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBaseSystemIDNull() {
+                return this.IsNull(this.tableCoordinateSystems.BaseSystemIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBaseSystemIDNull() {
+                this[this.tableCoordinateSystems.BaseSystemIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBaseSystemZNNull() {
+                return this.IsNull(this.tableCoordinateSystems.BaseSystemZNColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBaseSystemZNNull() {
+                this[this.tableCoordinateSystems.BaseSystemZNColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCoordinateAxesNameNull() {
+                return this.IsNull(this.tableCoordinateSystems.CoordinateAxesNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCoordinateAxesNameNull() {
+                this[this.tableCoordinateSystems.CoordinateAxesNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectionIDNull() {
+                return this.IsNull(this.tableCoordinateSystems.ProjectionIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectionIDNull() {
+                this[this.tableCoordinateSystems.ProjectionIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEllipsoidIDNull() {
+                return this.IsNull(this.tableCoordinateSystems.EllipsoidIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEllipsoidIDNull() {
+                this[this.tableCoordinateSystems.EllipsoidIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrimeMeridianIDNull() {
+                return this.IsNull(this.tableCoordinateSystems.PrimeMeridianIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrimeMeridianIDNull() {
+                this[this.tableCoordinateSystems.PrimeMeridianIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGroupIDNull() {
+                return this.IsNull(this.tableCoordinateSystems.GroupIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGroupIDNull() {
+                this[this.tableCoordinateSystems.GroupIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAreaIDNull() {
+                return this.IsNull(this.tableCoordinateSystems.AreaIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAreaIDNull() {
+                this[this.tableCoordinateSystems.AreaIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInformationSourceNull() {
+                return this.IsNull(this.tableCoordinateSystems.InformationSourceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInformationSourceNull() {
+                this[this.tableCoordinateSystems.InformationSourceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRevisionDateNull() {
+                return this.IsNull(this.tableCoordinateSystems.RevisionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRevisionDateNull() {
+                this[this.tableCoordinateSystems.RevisionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRemarksNull() {
+                return this.IsNull(this.tableCoordinateSystems.RemarksColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRemarksNull() {
+                this[this.tableCoordinateSystems.RemarksColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
         public partial class EllipsoidsRow : global::System.Data.DataRow {
+            private EllipsoidsDataTable tableEllipsoids;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal EllipsoidsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableEllipsoids = ((EllipsoidsDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EllipsoidID {
+                get {
+                    return ((string)(this[this.tableEllipsoids.EllipsoidIDColumn]));
+                }
+                set {
+                    this[this.tableEllipsoids.EllipsoidIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double SemiMajorAxis {
+                get {
+                    try {
+                        return ((double)(this[this.tableEllipsoids.SemiMajorAxisColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SemiMajorAxis\' in table \'Ellipsoids\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEllipsoids.SemiMajorAxisColumn] = value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Flattening {
                 get {
