@@ -709,7 +709,7 @@ namespace Geoids
         {
             if (delimiterchar == '\t')
                 radioButtonDelimiterTab.Checked = true;
-            if (delimiterchar == ':')
+            if (delimiterchar == ';')
                 radioButtonDelimiterSemiColon.Checked = true;
             if (delimiterchar == ',')
                 radioButtonDelimiterComma.Checked = true;
