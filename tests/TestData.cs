@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using GLib;
 
 namespace Tests
@@ -85,6 +86,22 @@ namespace Tests
             string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(dir);
             return dir;
+        }
+
+        /// <summary>
+        /// A private field of a form, such as one of its controls.
+        /// </summary>
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        /// <summary>
+        /// Calls a private method of a form, such as a button's Click handler.
+        /// </summary>
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
         }
     }
 }
