@@ -35,13 +35,13 @@ namespace Tests
         {
             string database = WriteDatabase();
             Form3 form = Open(database);
-            Call(form, "buttonNew_Click", null, EventArgs.Empty);
+            Click(form, "buttonNew_Click");
             Form2 wizard = (Form2)form.OwnedForms.Single();
 
             // Nothing is chosen yet: a message, and nothing is added.
             using (var dialogs = new Dialogs())
             {
-                Call(wizard, "buttonOK_Click", null, EventArgs.Empty);
+                Click(wizard, "buttonOK_Click");
                 Assert.Single(dialogs.Messages);
             }
             Assert.Equal(3, form.crs_.Transformations.Count);
@@ -54,7 +54,7 @@ namespace Tests
             horizontal.SelectedIndex = 1;
             Field<ComboBox>(wizard, "comboBoxVertical").SelectedIndex = 0;
             Field<ComboBox>(wizard, "comboBoxModel").SelectedItem = "Geoid grid";
-            Call(wizard, "buttonOK_Click", null, EventArgs.Empty);
+            Click(wizard, "buttonOK_Click");
 
             Assert.True(wizard.IsDisposed);
             Assert.Contains("New geoid|UTM / zone 32N|NAVD 88|Geoid grid", Rows(form));
@@ -132,17 +132,17 @@ namespace Tests
         /// </summary>
         static string Convert(string[] lines, bool interpolate, string message)
         {
-            string table = Path.Combine(TestData.TempDir(), "geoid.dat");
+            string table = Path.Combine(TempDir(), "geoid.dat");
             File.WriteAllLines(table, lines);
             string bin = Path.ChangeExtension(table, ".bin");
 
             Form3 main = new Form3();
             main.Show();
-            Call(main, "buttonImport_Click", null, EventArgs.Empty);
+            Click(main, "buttonImport_Click");
             Form1 form = (Form1)main.OwnedForms.Single();
             using (new Dialogs { FileName = table })
             {
-                Call(form, "buttonBRowseFile_Click", null, EventArgs.Empty);
+                Click(form, "buttonBRowseFile_Click");
             }
             char delimiter = lines[0][4];
             string radio = delimiter == ' ' ? "radioButtonDelimiterSpace" : delimiter == ',' ? "radioButtonDelimiterComma" : "radioButtonDelimiterSemiColon";
@@ -161,7 +161,7 @@ namespace Tests
             Field<CheckBox>(form, "checkBoxInterpolate").Checked = interpolate;
             using (var dialogs = new Dialogs())
             {
-                Call(form, "buttonStart_Click", null, EventArgs.Empty);
+                Click(form, "buttonStart_Click");
                 Assert.Equal(new[] { string.Format(message, bin) }, dialogs.Messages);
             }
             main.Close();
@@ -189,7 +189,7 @@ namespace Tests
 
         static string WriteDatabase()
         {
-            string path = Path.Combine(TestData.TempDir(), "crs.db3");
+            string path = Path.Combine(TempDir(), "crs.db3");
             SQLiteHelper.WriteSQLite3(TestData.MakeCrs(), path);
             return path;
         }
@@ -200,7 +200,7 @@ namespace Tests
             form.Show();
             using (new Dialogs { FileName = database })
             {
-                Call(form, "buttonBrowseDataBaseFile_Click", null, EventArgs.Empty);
+                Click(form, "buttonBrowseDataBaseFile_Click");
             }
             return form;
         }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using LocalizationConverter;
 using Xunit;
+using static Tests.TestData;
 
 namespace Tests
 {
@@ -125,7 +126,7 @@ namespace Tests
             using (var form = new Form2 { m_parameters = prm })
             {
                 Click(form, "Form2_Load");
-                double[] back = (double[])TestData.Call(form, "GetDravirixParams");
+                double[] back = (double[])Call(form, "GetDravirixParams");
                 // The boxes show 1e-5 of an arcsecond, about 5e-11 rad.
                 Assert.Equal(prm[2], back[2], 1e-10);
                 Assert.Equal(prm[7], back[7], 1e-10);
@@ -146,17 +147,12 @@ namespace Tests
 
         private static TextBoxBase[] Boxes(Form1 form)
         {
-            return (TextBoxBase[])TestData.Call(form, "GetControls");
+            return (TextBoxBase[])Call(form, "GetControls");
         }
 
         private static string Text(Form form, string box)
         {
-            return TestData.Field<Control>(form, box).Text;
-        }
-
-        private static void Click(Form form, string handler)
-        {
-            TestData.Call(form, handler, null, EventArgs.Empty);
+            return Field<Control>(form, box).Text;
         }
 
         private static double Parse(string text)

@@ -103,5 +103,13 @@ namespace Tests
         {
             return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
         }
+
+        /// <summary>
+        /// Calls a form's private event handler as its control would.
+        /// </summary>
+        public static void Click(object target, string handler)
+        {
+            Call(target, handler, null, System.EventArgs.Empty);
+        }
     }
 }
