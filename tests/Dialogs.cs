@@ -32,6 +32,13 @@ namespace Tests
         private readonly Timer timer;
         private Exception error;
 
+        // Mono's file dialogs open in the desktop folder and refuse a typed path where it is
+        // missing, as on a fresh machine; the temp folder always exists.
+        static Dialogs()
+        {
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", System.IO.Path.GetTempPath());
+        }
+
         public Dialogs()
         {
             timer = StartTimer();
