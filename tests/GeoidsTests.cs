@@ -112,6 +112,8 @@ namespace Tests
                 reader.BaseStream.Position = 178 - 20;
                 double multiplier = reader.ReadDouble();
                 double minu = reader.ReadDouble();
+                // The data size counts the 3 x 3 grid's cells, not the 8 lines read.
+                Assert.Equal(9 * 2, reader.ReadInt32());
                 reader.BaseStream.Position = 178 + 4 * 2;
                 double center = (reader.ReadUInt16() - 1) / multiplier + minu;
                 // The mean of the north-south and the west-east means of the four neighbours.
@@ -126,35 +128,35 @@ namespace Tests
             Convert(Grid(',', null).Select(l => l.Substring(0, l.LastIndexOf(',') + 1) + "n/a").ToArray(), false, "No geoid data is found");
         }
 
+        [Fact]
+        public void ASecondTableResetsTheColumnTypesAndDisablesStart()
+        {
+            Form3 main = new Form3();
+            main.Show();
+            Click(main, "buttonImport_Click");
+            Form1 form = (Form1)main.OwnedForms.Single();
+            Browse(form, Grid(' ', null));
+            SelectColumnTypes(form);
+            Assert.True(Field<Button>(form, "buttonStart").Enabled);
+
+            Browse(form, Grid(',', null));
+            Assert.False(Field<Button>(form, "buttonStart").Enabled);
+            Assert.Equal(6, Field<ComboBox>(form, "comboBoxSelectType1").Items.Count);
+            main.Close();
+        }
+
         /// <summary>
         /// Runs Convert... from the main window on a table of latitude, longitude and undulation,
         /// then Start, and checks the delimiter found, the region boxes and the one message.
         /// </summary>
         static string Convert(string[] lines, bool interpolate, string message)
         {
-            string table = Path.Combine(TempDir(), "geoid.dat");
-            File.WriteAllLines(table, lines);
-            string bin = Path.ChangeExtension(table, ".bin");
-
             Form3 main = new Form3();
             main.Show();
             Click(main, "buttonImport_Click");
             Form1 form = (Form1)main.OwnedForms.Single();
-            using (new Dialogs { FileName = table })
-            {
-                Click(form, "buttonBRowseFile_Click");
-            }
-            char delimiter = lines[0][4];
-            string radio = delimiter == ' ' ? "radioButtonDelimiterSpace" : delimiter == ',' ? "radioButtonDelimiterComma" : "radioButtonDelimiterSemiColon";
-            Assert.True(Field<RadioButton>(form, radio).Checked);
-
-            string[] types = { "comboBoxSelectType1", "comboBoxSelectType2", "comboBoxSelectType3" };
-            for (int i = 0; i < 3; i++)
-            {
-                ComboBox combo = Field<ComboBox>(form, types[i]);
-                combo.SelectedIndex = 3 + i; // Latitude, Longitude, Undulation
-                Call(form, "ColumnTypeChanged", combo, EventArgs.Empty);
-            }
+            string bin = Path.ChangeExtension(Browse(form, lines), ".bin");
+            SelectColumnTypes(form);
             string[] boxes = { "textBoxNorth", "textBoxSouth", "textBoxStepNorthSouth", "textBoxWest", "textBoxEast", "textBoxStepEastWest" };
             Assert.Equal(new[] { 49.0, 48.0, 0.5, 10.0, 11.0, 0.5 }, boxes.Select(b => Math.Round(double.Parse(Field<TextBox>(form, b).Text), 9)));
 
@@ -166,6 +168,32 @@ namespace Tests
             }
             main.Close();
             return bin;
+        }
+
+        /// <summary>Writes the table and opens it with Browse..., checking the delimiter found.</summary>
+        static string Browse(Form1 form, string[] lines)
+        {
+            string table = Path.Combine(TempDir(), "geoid.dat");
+            File.WriteAllLines(table, lines);
+            using (new Dialogs { FileName = table })
+            {
+                Click(form, "buttonBRowseFile_Click");
+            }
+            char delimiter = lines[0][4];
+            string radio = delimiter == ' ' ? "radioButtonDelimiterSpace" : delimiter == ',' ? "radioButtonDelimiterComma" : "radioButtonDelimiterSemiColon";
+            Assert.True(Field<RadioButton>(form, radio).Checked);
+            return table;
+        }
+
+        static void SelectColumnTypes(Form1 form)
+        {
+            string[] types = { "comboBoxSelectType1", "comboBoxSelectType2", "comboBoxSelectType3" };
+            for (int i = 0; i < 3; i++)
+            {
+                ComboBox combo = Field<ComboBox>(form, types[i]);
+                combo.SelectedIndex = 3 + i; // Latitude, Longitude, Undulation
+                Call(form, "ColumnTypeChanged", combo, EventArgs.Empty);
+            }
         }
 
         /// <summary>

@@ -688,6 +688,8 @@ namespace Geoids
 
             // Read all lines
             filelines_ = System.IO.File.ReadAllLines(s);
+            // The new table's columns are unassigned until ColumnTypeChanged enables Start again.
+            buttonStart.Enabled = false;
             char ch = FindDelimiter2();
 			if(ch == '*')
 			{
@@ -921,6 +923,7 @@ namespace Geoids
             foreach (ComboBox c in boxes)
             {
                 c.Enabled = true;
+                c.Items.Clear();
                 c.Items.Add("Select column type");
                 c.Items.Add("Northing");
                 c.Items.Add("Easting");
@@ -1587,7 +1590,7 @@ namespace Geoids
                     bytesforcell = 8;
                     break;
             }
-            writer.Write((Int32)(rowcount_ * bytesforcell));
+            writer.Write((Int32)(rows * cols * bytesforcell));
 
 
 
