@@ -123,6 +123,23 @@ namespace Tests
         }
 
         [Fact]
+        public void ConvertSkipsAHeaderLineAndTakesUndulationsInFeet()
+        {
+            string[] lines = new[] { "Latitude,Longitude,Undulation" }.Concat(Grid(',', null)).ToArray();
+            string bin = Convert(lines, false, "Geoid separation file {0} has been created.", 1);
+
+            using (BinaryReader reader = new BinaryReader(File.OpenRead(bin)))
+            {
+                reader.BaseStream.Position = 178 - 20;
+                double multiplier = reader.ReadDouble();
+                double minu = reader.ReadDouble();
+                Assert.Equal(Undulation(48.0, 10.0) * 0.3048, minu, 9);
+                reader.ReadInt32();
+                Assert.Equal(Undulation(49.0, 10.0) * 0.3048, (reader.ReadUInt16() - 1) / multiplier + minu, 3);
+            }
+        }
+
+        [Fact]
         public void ConvertWithoutUndulationsSaysNoGeoidData()
         {
             Convert(Grid(',', null).Select(l => l.Substring(0, l.LastIndexOf(',') + 1) + "n/a").ToArray(), false, "No geoid data is found");
@@ -142,6 +159,10 @@ namespace Tests
             Browse(form, Grid(',', null));
             Assert.False(Field<Button>(form, "buttonStart").Enabled);
             Assert.Equal(6, Field<ComboBox>(form, "comboBoxSelectType1").Items.Count);
+
+            // No delimiter: each line is shown whole in one column.
+            Browse(form, new[] { "48.000", "48.5000" });
+            Assert.Single(Field<DataGridView>(form, "dataGridView1").Columns.Cast<DataGridViewColumn>());
             main.Close();
         }
 
@@ -149,7 +170,7 @@ namespace Tests
         /// Runs Convert... from the main window on a table of latitude, longitude and undulation,
         /// then Start, and checks the delimiter found, the region boxes and the one message.
         /// </summary>
-        static string Convert(string[] lines, bool interpolate, string message)
+        static string Convert(string[] lines, bool interpolate, string message, int undulationformat = 0)
         {
             Form3 main = new Form3();
             main.Show();
@@ -157,6 +178,7 @@ namespace Tests
             Form1 form = (Form1)main.OwnedForms.Single();
             string bin = Path.ChangeExtension(Browse(form, lines), ".bin");
             SelectColumnTypes(form);
+            Field<ComboBox>(form, "comboBoxSelectFormat3").SelectedIndex = undulationformat;
             string[] boxes = { "textBoxNorth", "textBoxSouth", "textBoxStepNorthSouth", "textBoxWest", "textBoxEast", "textBoxStepEastWest" };
             Assert.Equal(new[] { 49.0, 48.0, 0.5, 10.0, 11.0, 0.5 }, boxes.Select(b => Math.Round(double.Parse(Field<TextBox>(form, b).Text), 9)));
 
@@ -170,7 +192,8 @@ namespace Tests
             return bin;
         }
 
-        /// <summary>Writes the table and opens it with Browse..., checking the delimiter found.</summary>
+        /// <summary>Writes the table and opens it with Browse..., checking the delimiter found after the
+        /// fifth character's place, where a table without one has a digit.</summary>
         static string Browse(Form1 form, string[] lines)
         {
             string table = Path.Combine(TempDir(), "geoid.dat");
@@ -179,9 +202,9 @@ namespace Tests
             {
                 Click(form, "buttonBRowseFile_Click");
             }
-            char delimiter = lines[0][4];
+            char delimiter = lines.Last()[4];
             string radio = delimiter == ' ' ? "radioButtonDelimiterSpace" : delimiter == ',' ? "radioButtonDelimiterComma" : "radioButtonDelimiterSemiColon";
-            Assert.True(Field<RadioButton>(form, radio).Checked);
+            Assert.True(char.IsDigit(delimiter) || Field<RadioButton>(form, radio).Checked);
             return table;
         }
 

@@ -739,6 +739,7 @@ namespace Geoids
                 table.Rows.Add(row);
             }
 
+            dataGridView1.DataSource = null;
             dataGridView1.ColumnCount = 0;
             dataGridView1.DataSource = table;
             dataGridView1.Columns[0].Width = filelines_[0].Length*6;
@@ -1202,10 +1203,9 @@ namespace Geoids
         }
         /// <summary>
         /// Scans one column in row order after converting it to metres or radians. minstep is the
-        /// smallest nonzero difference from the first row's value, since v0 never moves, and
+        /// smallest nonzero difference from the first value, since v0 never moves, and
         /// differences up to 1e-9 count as equal. Latitudes 48.0, 48.0, 48.25 and 48.5 give a step
-        /// of 0.25° in radians. After the first row a NaN never wins a comparison, so it leaves the
-        /// results unchanged.
+        /// of 0.25° in radians. NaN values, such as those of a header line, are skipped.
         /// </summary>
         private void ComputeMinMax(int columnindex, bool neu, int format, out double minv, out double maxv, out double minstep)
         {
@@ -1222,6 +1222,8 @@ namespace Geoids
                     v = DoubleToNEU(v, format);
                 else
                     v = DoubleToLatLon(v, format);
+                if (Double.IsNaN(v))
+                    continue;
 
                 if (firstv)
                 {
@@ -1417,6 +1419,26 @@ namespace Geoids
                     return;
             }
 
+            // The boxes are read before the output is opened, so a box that does not parse throws
+            // before any file is created or left open.
+            ComboBox[] typeboxes = GetTypeComboBoxes();
+            ComboBox[] formatboxes = GetFormatComboBoxes();
+
+            int xtype = typeboxes[x_index_].SelectedIndex;
+            int xformat = formatboxes[x_index_].SelectedIndex;
+            int ytype = typeboxes[y_index_].SelectedIndex;
+            int yformat = formatboxes[y_index_].SelectedIndex;
+            int utype = typeboxes[u_index_].SelectedIndex;
+            int uformat = formatboxes[u_index_].SelectedIndex;
+
+            double south = StringToValue(textBoxSouth.Text.Trim(), xtype, xformat);
+            double north = StringToValue(textBoxNorth.Text.Trim(), xtype, xformat);
+            double step1 = StringToValue(textBoxStepNorthSouth.Text.Trim(), xtype, xformat);
+
+            double west = StringToValue(textBoxWest.Text.Trim(), ytype, yformat);
+            double east = StringToValue(textBoxEast.Text.Trim(), ytype, yformat);
+            double step2 = StringToValue(textBoxStepEastWest.Text.Trim(), ytype, yformat);
+
             // Compute header
             file = new FileStream(filename, FileMode.Create);
             writer = new BinaryWriter(file);
@@ -1450,24 +1472,6 @@ namespace Geoids
 
             writer.Write(foreword, 0, 56);
 
-            ComboBox[] typeboxes = GetTypeComboBoxes();
-            ComboBox[] formatboxes = GetFormatComboBoxes();
-
-            int xtype = typeboxes[x_index_].SelectedIndex;
-            int xformat = formatboxes[x_index_].SelectedIndex;
-            int ytype = typeboxes[y_index_].SelectedIndex;
-            int yformat = formatboxes[y_index_].SelectedIndex;
-            int utype = typeboxes[u_index_].SelectedIndex;
-            int uformat = formatboxes[u_index_].SelectedIndex;
-
-            double south = StringToValue(textBoxSouth.Text.Trim(), xtype, xformat);
-            double north = StringToValue(textBoxNorth.Text.Trim(), xtype, xformat);
-            double step1 = StringToValue(textBoxStepNorthSouth.Text.Trim(), xtype, xformat);
-
-            double west = StringToValue(textBoxWest.Text.Trim(), ytype, yformat);
-            double east = StringToValue(textBoxEast.Text.Trim(), ytype, yformat);
-            double step2 = StringToValue(textBoxStepEastWest.Text.Trim(), ytype, yformat);
-
             // The node count includes both edges. North 50°, south 48° and step 0.25° give 2 /
             // 0.25 = 8 intervals, so 9 rows. The + 0.5 rounds away the error of dividing radians.
             int rows = (int)(Math.Abs(north - south) / step1 + 0.5) + 1;
@@ -1499,7 +1503,8 @@ namespace Geoids
             {
                 if(!Double.IsNaN(values_[i * columncount_ + u_index_]))
                 {
-                    double v = values_[i * columncount_ + u_index_];
+                    // In metres, as the cells are written below.
+                    double v = DoubleToValue(values_[i * columncount_ + u_index_], utype, uformat);
                     if((v < minu) || (!minvset))
                     {
                         minu = v;
