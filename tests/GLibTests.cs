@@ -36,6 +36,12 @@ namespace Tests
             Assert.True(read.TransformationValues.Rows.Cast<CRSDataSet.TransformationValuesRow>().Single(r => r.TransformationParameterID == "FILE").IsDoubleValueNull());
             Assert.Equal(1.5, read.TransformationValues.Rows.Cast<CRSDataSet.TransformationValuesRow>().Single(r => r.TransformationParameterID == "SCALE").DoubleValue);
 
+            // A loaded data set holds accepted rows, and writing it back keeps them all.
+            Assert.True(SQLiteHelper.WriteSQLite3(read, path));
+            CRSDataSet again = new CRSDataSet();
+            SQLiteHelper.ReadSQLite3(again, path);
+            Assert.Equal(crs.Tables.Cast<DataTable>().Select(t => t.Rows.Count), again.Tables.Cast<DataTable>().Select(t => t.Rows.Count));
+
             Assert.False(SQLiteHelper.ReadSQLite3(new CRSDataSet(), path + ".missing"));
         }
 

@@ -98,8 +98,11 @@ namespace System.Data.SQLite
                         //遍历表
                         foreach (DataTable item in ds.Tables)
                         {
-                            // Update inserts only rows in the Added state, so a DataSet that has
-                            // accepted its changes writes no rows.
+                            // Update inserts only rows in the Added state, and the file is new,
+                            // so every row is marked Added first; deleted rows drop out.
+                            item.AcceptChanges();
+                            foreach (DataRow row in item.Rows)
+                                row.SetAdded();
                             using (SQLiteDataAdapter da = (SQLiteDataAdapter)factory.CreateDataAdapter())
                             {
                                 da.SelectCommand = (SQLiteCommand)factory.CreateCommand();
