@@ -192,8 +192,10 @@ namespace Tests
             return bin;
         }
 
-        /// <summary>Writes the table and opens it with Browse..., checking the delimiter found after the
-        /// fifth character's place, where a table without one has a digit.</summary>
+        /// <summary>
+        /// Writes the table and opens it with Browse..., checking the delimiter found against the
+        /// fifth character of the last line, which is a digit in a table without one.
+        /// </summary>
         static string Browse(Form1 form, string[] lines)
         {
             string table = Path.Combine(TempDir(), "geoid.dat");
