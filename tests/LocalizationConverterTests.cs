@@ -101,7 +101,7 @@ namespace Tests
         {
             Form1 form = Start(Good);
             string north = null;
-            using (var dialogs = new Dialogs { FileName = Path.Combine(dir, "site"), OnForm = f => { north = Text(f, "textBoxNorthOffset"); Click(f, "buttonSave_Click"); Click(f, "buttonBaack_Click"); } })
+            using (var dialogs = new Dialogs { FileName = Path.Combine(dir, "site"), OnForm = f => { north = Text(f, "textBoxNorthOffset"); Click(f, "buttonSave_Click"); Click(f, "buttonBack_Click"); } })
             {
                 Click(form, "buttonNext_Click");
                 Assert.Equal("File " + Path.Combine(dir, "site.lp") + " successfully created", Assert.Single(dialogs.Messages));
@@ -109,7 +109,7 @@ namespace Tests
             Assert.True(form.Visible);
             Assert.Equal(Parse(north), Parse(XElement.Load(Path.Combine(dir, "site.lp")).Element("dn").Value), 4);
 
-            using (new Dialogs { OnForm = f => Click(f, "button1_Click") })
+            using (new Dialogs { OnForm = f => Click(f, "buttonExit_Click") })
             {
                 Click(form, "buttonNext_Click");
             }

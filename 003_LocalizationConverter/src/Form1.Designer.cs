@@ -36,7 +36,7 @@ namespace LocalizationConverter
             this.textBoxScaleFactorTM = new System.Windows.Forms.TextBox();
             this.labelScaleFactorTM = new System.Windows.Forms.Label();
             this.textBoxOriginLon = new System.Windows.Forms.MaskedTextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelOriginLon = new System.Windows.Forms.Label();
             this.textBoxOriginLat = new System.Windows.Forms.MaskedTextBox();
             this.labelOriginLat = new System.Windows.Forms.Label();
             this.groupBoxHorizontalParameters = new System.Windows.Forms.GroupBox();
@@ -51,7 +51,7 @@ namespace LocalizationConverter
             this.textBoxTranslationEast = new System.Windows.Forms.TextBox();
             this.labelTranslationEast = new System.Windows.Forms.Label();
             this.textBoxTranslationNorth = new System.Windows.Forms.TextBox();
-            this.labelTransformationNorth = new System.Windows.Forms.Label();
+            this.labelTranslationNorth = new System.Windows.Forms.Label();
             this.groupBoxVerticalParameters = new System.Windows.Forms.GroupBox();
             this.textBoxOriginEastVertical = new System.Windows.Forms.TextBox();
             this.labelOriginEastVertical = new System.Windows.Forms.Label();
@@ -79,7 +79,7 @@ namespace LocalizationConverter
             this.groupBoxTMParameters.Controls.Add(this.textBoxScaleFactorTM);
             this.groupBoxTMParameters.Controls.Add(this.labelScaleFactorTM);
             this.groupBoxTMParameters.Controls.Add(this.textBoxOriginLon);
-            this.groupBoxTMParameters.Controls.Add(this.label1);
+            this.groupBoxTMParameters.Controls.Add(this.labelOriginLon);
             this.groupBoxTMParameters.Controls.Add(this.textBoxOriginLat);
             this.groupBoxTMParameters.Controls.Add(this.labelOriginLat);
             this.groupBoxTMParameters.Location = new System.Drawing.Point(13, 13);
@@ -144,14 +144,14 @@ namespace LocalizationConverter
             this.textBoxOriginLon.Size = new System.Drawing.Size(150, 20);
             this.textBoxOriginLon.TabIndex = 3;
             // 
-            // label1
+            // labelOriginLon
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(8, 72);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(87, 13);
-            this.label1.TabIndex = 2;
-            this.label1.Text = "Origin Lon, degs:";
+            this.labelOriginLon.AutoSize = true;
+            this.labelOriginLon.Location = new System.Drawing.Point(8, 72);
+            this.labelOriginLon.Name = "labelOriginLon";
+            this.labelOriginLon.Size = new System.Drawing.Size(87, 13);
+            this.labelOriginLon.TabIndex = 2;
+            this.labelOriginLon.Text = "Origin Lon, degs:";
             // 
             // textBoxOriginLat
             // 
@@ -182,7 +182,7 @@ namespace LocalizationConverter
             this.groupBoxHorizontalParameters.Controls.Add(this.textBoxTranslationEast);
             this.groupBoxHorizontalParameters.Controls.Add(this.labelTranslationEast);
             this.groupBoxHorizontalParameters.Controls.Add(this.textBoxTranslationNorth);
-            this.groupBoxHorizontalParameters.Controls.Add(this.labelTransformationNorth);
+            this.groupBoxHorizontalParameters.Controls.Add(this.labelTranslationNorth);
             this.groupBoxHorizontalParameters.Location = new System.Drawing.Point(15, 173);
             this.groupBoxHorizontalParameters.Name = "groupBoxHorizontalParameters";
             this.groupBoxHorizontalParameters.Size = new System.Drawing.Size(714, 139);
@@ -277,14 +277,14 @@ namespace LocalizationConverter
             this.textBoxTranslationNorth.Size = new System.Drawing.Size(150, 20);
             this.textBoxTranslationNorth.TabIndex = 1;
             // 
-            // labelTransformationNorth
+            // labelTranslationNorth
             // 
-            this.labelTransformationNorth.AutoSize = true;
-            this.labelTransformationNorth.Location = new System.Drawing.Point(6, 29);
-            this.labelTransformationNorth.Name = "labelTransformationNorth";
-            this.labelTransformationNorth.Size = new System.Drawing.Size(102, 13);
-            this.labelTransformationNorth.TabIndex = 0;
-            this.labelTransformationNorth.Text = "Translation North, m";
+            this.labelTranslationNorth.AutoSize = true;
+            this.labelTranslationNorth.Location = new System.Drawing.Point(6, 29);
+            this.labelTranslationNorth.Name = "labelTranslationNorth";
+            this.labelTranslationNorth.Size = new System.Drawing.Size(102, 13);
+            this.labelTranslationNorth.TabIndex = 0;
+            this.labelTranslationNorth.Text = "Translation North, m";
             // 
             // groupBoxVerticalParameters
             // 
@@ -435,7 +435,7 @@ namespace LocalizationConverter
         private System.Windows.Forms.TextBox textBoxScaleFactorTM;
         private System.Windows.Forms.Label labelScaleFactorTM;
         private System.Windows.Forms.MaskedTextBox textBoxOriginLon;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelOriginLon;
         private System.Windows.Forms.MaskedTextBox textBoxOriginLat;
         private System.Windows.Forms.Label labelOriginLat;
         private System.Windows.Forms.Label labelFalseNorthing;
@@ -443,7 +443,7 @@ namespace LocalizationConverter
         private System.Windows.Forms.Label labelFalseEasting;
         private System.Windows.Forms.TextBox textBoxFalseNorthing;
         private System.Windows.Forms.GroupBox groupBoxHorizontalParameters;
-        private System.Windows.Forms.Label labelTransformationNorth;
+        private System.Windows.Forms.Label labelTranslationNorth;
         private System.Windows.Forms.Label labelTranslationEast;
         private System.Windows.Forms.TextBox textBoxTranslationNorth;
         private System.Windows.Forms.TextBox textBoxTranslationEast;

@@ -219,7 +219,7 @@ namespace LocalizationConverter
             {
                 return null;
             }
-            if (!Utils.EditToDouble(this.textBoxOriginEastHorizontal, ref tp.m_HorOrirginE))
+            if (!Utils.EditToDouble(this.textBoxOriginEastHorizontal, ref tp.m_HorOriginE))
             {
                 return null;
             }
@@ -272,7 +272,7 @@ namespace LocalizationConverter
                         tp.m_AngleRot,
                         tp.m_ScaleFac,
                         tp.m_HorOriginN,
-                        tp.m_HorOrirginE,
+                        tp.m_HorOriginE,
                         tp.m_VertConstA,
                         tp.m_VertSlopeN / 1e6,
                         tp.m_VertSlopeE / 1e6,

@@ -39,7 +39,7 @@ namespace LocalizationConverter {
         private GroupBox groupBox1;
         private Label labelScale;
         private MaskedTextBox textBoxRotationAngle;
-        private Label label1;
+        private Label labelRotationAngle;
         private Label labelBh;
         private Label labelAh;
         private TextBox textBoxEastOffset;
@@ -55,9 +55,9 @@ namespace LocalizationConverter {
         private TextBox textBoxCh;
         private TextBox textBoxBh;
         private TextBox textBoxAh;
-        private Button buttonBaack;
+        private Button buttonBack;
         private Button buttonSave;
-        private Button button1;
+        private Button buttonExit;
 
         public Form2() {
             InitializeComponent();
@@ -80,7 +80,7 @@ namespace LocalizationConverter {
             Utils.LongDoubleToEdit(m_parameters[E_HY], textBoxCh);
         }
 
-        private void buttonBaack_Click(object sender, EventArgs e) {
+        private void buttonBack_Click(object sender, EventArgs e) {
             // Close disposes this form, so the parent must be shown first or no window stays
             // visible.
             m_parent.Show();
@@ -153,7 +153,7 @@ namespace LocalizationConverter {
             MessageBox.Show("File " + path + " successfully created");
         }
 
-        private void button1_Click(object sender, EventArgs e) {
+        private void buttonExit_Click(object sender, EventArgs e) {
             // Ends the whole application, including the hidden parent form.
             Application.Exit();
         }
@@ -184,10 +184,10 @@ namespace LocalizationConverter {
             this.textBoxScale = new TextBox();
             this.labelScale = new Label();
             this.textBoxRotationAngle = new MaskedTextBox();
-            this.label1 = new Label();
-            this.buttonBaack = new Button();
+            this.labelRotationAngle = new Label();
+            this.buttonBack = new Button();
             this.buttonSave = new Button();
-            this.button1 = new Button();
+            this.buttonExit = new Button();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -210,7 +210,7 @@ namespace LocalizationConverter {
             this.groupBox1.Controls.Add(this.textBoxScale);
             this.groupBox1.Controls.Add(this.labelScale);
             this.groupBox1.Controls.Add(this.textBoxRotationAngle);
-            this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.labelRotationAngle);
             this.groupBox1.Location = new Point(16, 12);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new Size(769, 261);
@@ -353,24 +353,24 @@ namespace LocalizationConverter {
             this.textBoxRotationAngle.Size = new Size(169, 20);
             this.textBoxRotationAngle.TabIndex = 1;
             // 
-            // label1
+            // labelRotationAngle
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new Point(22, 32);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(103, 13);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Rotation angle, deg:";
+            this.labelRotationAngle.AutoSize = true;
+            this.labelRotationAngle.Location = new Point(22, 32);
+            this.labelRotationAngle.Name = "labelRotationAngle";
+            this.labelRotationAngle.Size = new Size(103, 13);
+            this.labelRotationAngle.TabIndex = 0;
+            this.labelRotationAngle.Text = "Rotation angle, deg:";
             // 
-            // buttonBaack
+            // buttonBack
             // 
-            this.buttonBaack.Location = new Point(16, 313);
-            this.buttonBaack.Name = "buttonBaack";
-            this.buttonBaack.Size = new Size(78, 34);
-            this.buttonBaack.TabIndex = 1;
-            this.buttonBaack.Text = "<< Previous";
-            this.buttonBaack.UseVisualStyleBackColor = true;
-            this.buttonBaack.Click += new EventHandler(this.buttonBaack_Click);
+            this.buttonBack.Location = new Point(16, 313);
+            this.buttonBack.Name = "buttonBack";
+            this.buttonBack.Size = new Size(78, 34);
+            this.buttonBack.TabIndex = 1;
+            this.buttonBack.Text = "<< Previous";
+            this.buttonBack.UseVisualStyleBackColor = true;
+            this.buttonBack.Click += new EventHandler(this.buttonBack_Click);
             // 
             // buttonSave
             // 
@@ -382,24 +382,24 @@ namespace LocalizationConverter {
             this.buttonSave.UseVisualStyleBackColor = true;
             this.buttonSave.Click += new EventHandler(this.buttonSave_Click);
             // 
-            // button1
+            // buttonExit
             // 
-            this.button1.Location = new Point(137, 313);
-            this.button1.Name = "button1";
-            this.button1.Size = new Size(90, 34);
-            this.button1.TabIndex = 3;
-            this.button1.Text = "Exit";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new EventHandler(this.button1_Click);
+            this.buttonExit.Location = new Point(137, 313);
+            this.buttonExit.Name = "buttonExit";
+            this.buttonExit.Size = new Size(90, 34);
+            this.buttonExit.TabIndex = 3;
+            this.buttonExit.Text = "Exit";
+            this.buttonExit.UseVisualStyleBackColor = true;
+            this.buttonExit.Click += new EventHandler(this.buttonExit_Click);
             // 
             // Form2
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(797, 371);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.buttonExit);
             this.Controls.Add(this.buttonSave);
-            this.Controls.Add(this.buttonBaack);
+            this.Controls.Add(this.buttonBack);
             this.Controls.Add(this.groupBox1);
             this.Name = "Form2";
             this.Text = "DRAVIRIX GNSS Localization Parameters";

@@ -16,7 +16,7 @@ namespace LocalizationConverter
         public double m_AngleRot;
         public double m_ScaleFac;
         public double m_HorOriginN;
-        public double m_HorOrirginE;
+        public double m_HorOriginE;
         public double m_VertConstA;
         public double m_VertSlopeN;
         public double m_VertSlopeE;
