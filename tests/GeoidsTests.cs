@@ -35,7 +35,7 @@ namespace Tests
         {
             string database = WriteDatabase();
             Form3 form = Open(database);
-            Click(form, "buttonNew_Click");
+            Click(form, "buttonAttach_Click");
             Form2 wizard = (Form2)form.OwnedForms.Single();
 
             // Nothing is chosen yet: a message, and nothing is added.
@@ -202,7 +202,7 @@ namespace Tests
             File.WriteAllLines(table, lines);
             using (new Dialogs { FileName = table })
             {
-                Click(form, "buttonBRowseFile_Click");
+                Click(form, "buttonBrowseFile_Click");
             }
             char delimiter = lines.Last()[4];
             string radio = delimiter == ' ' ? "radioButtonDelimiterSpace" : delimiter == ',' ? "radioButtonDelimiterComma" : "radioButtonDelimiterSemiColon";

@@ -30,7 +30,7 @@ namespace Geoids
         // Controls
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBoxFile;
-        private System.Windows.Forms.Button buttonBRowseFile;
+        private System.Windows.Forms.Button buttonBrowseFile;
         private System.Windows.Forms.TextBox textBoxFileName;
         private System.Windows.Forms.Button buttonStart;
         private System.Windows.Forms.GroupBox groupBoxDelimiter;
@@ -41,8 +41,8 @@ namespace Geoids
         private System.Windows.Forms.RadioButton radioButtonDelimiterComma;
         private System.Windows.Forms.RadioButton radioButtonDelimiterSemiColon;
         private System.Windows.Forms.RadioButton radioButtonDelimiterTab;
-        private System.Windows.Forms.TextBox textBox2;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox textBoxStartLine;
+        private System.Windows.Forms.Label labelStartLine;
         private System.Windows.Forms.GroupBox groupBoxPreview;
         private System.Windows.Forms.DataGridView dataGridView1;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
@@ -120,12 +120,12 @@ namespace Geoids
         private void InitializeComponent()
         {
             this.groupBoxFile = new System.Windows.Forms.GroupBox();
-            this.buttonBRowseFile = new System.Windows.Forms.Button();
+            this.buttonBrowseFile = new System.Windows.Forms.Button();
             this.textBoxFileName = new System.Windows.Forms.TextBox();
             this.buttonStart = new System.Windows.Forms.Button();
             this.groupBoxDelimiter = new System.Windows.Forms.GroupBox();
-            this.textBox2 = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.textBoxStartLine = new System.Windows.Forms.TextBox();
+            this.labelStartLine = new System.Windows.Forms.Label();
             this.checkBoxDelimiterTreatConsecutive = new System.Windows.Forms.CheckBox();
             this.textBoxDelimiterOther = new System.Windows.Forms.TextBox();
             this.radioButtonDelimiterOther = new System.Windows.Forms.RadioButton();
@@ -172,7 +172,7 @@ namespace Geoids
             // 
             // groupBoxFile
             // 
-            this.groupBoxFile.Controls.Add(this.buttonBRowseFile);
+            this.groupBoxFile.Controls.Add(this.buttonBrowseFile);
             this.groupBoxFile.Controls.Add(this.textBoxFileName);
             this.groupBoxFile.Location = new System.Drawing.Point(14, 17);
             this.groupBoxFile.Name = "groupBoxFile";
@@ -181,15 +181,15 @@ namespace Geoids
             this.groupBoxFile.TabStop = false;
             this.groupBoxFile.Text = "Geoid model file";
             // 
-            // buttonBRowseFile
+            // buttonBrowseFile
             // 
-            this.buttonBRowseFile.Location = new System.Drawing.Point(581, 20);
-            this.buttonBRowseFile.Name = "buttonBRowseFile";
-            this.buttonBRowseFile.Size = new System.Drawing.Size(84, 34);
-            this.buttonBRowseFile.TabIndex = 1;
-            this.buttonBRowseFile.Text = "Browse...";
-            this.buttonBRowseFile.UseVisualStyleBackColor = true;
-            this.buttonBRowseFile.Click += new System.EventHandler(this.buttonBRowseFile_Click);
+            this.buttonBrowseFile.Location = new System.Drawing.Point(581, 20);
+            this.buttonBrowseFile.Name = "buttonBrowseFile";
+            this.buttonBrowseFile.Size = new System.Drawing.Size(84, 34);
+            this.buttonBrowseFile.TabIndex = 1;
+            this.buttonBrowseFile.Text = "Browse...";
+            this.buttonBrowseFile.UseVisualStyleBackColor = true;
+            this.buttonBrowseFile.Click += new System.EventHandler(this.buttonBrowseFile_Click);
             // 
             // textBoxFileName
             // 
@@ -211,8 +211,8 @@ namespace Geoids
             // 
             // groupBoxDelimiter
             // 
-            this.groupBoxDelimiter.Controls.Add(this.textBox2);
-            this.groupBoxDelimiter.Controls.Add(this.label1);
+            this.groupBoxDelimiter.Controls.Add(this.textBoxStartLine);
+            this.groupBoxDelimiter.Controls.Add(this.labelStartLine);
             this.groupBoxDelimiter.Controls.Add(this.checkBoxDelimiterTreatConsecutive);
             this.groupBoxDelimiter.Controls.Add(this.textBoxDelimiterOther);
             this.groupBoxDelimiter.Controls.Add(this.radioButtonDelimiterOther);
@@ -227,21 +227,21 @@ namespace Geoids
             this.groupBoxDelimiter.TabStop = false;
             this.groupBoxDelimiter.Text = "Delimiter char";
             // 
-            // textBox2
+            // textBoxStartLine
             // 
-            this.textBox2.Location = new System.Drawing.Point(404, 47);
-            this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(73, 20);
-            this.textBox2.TabIndex = 8;
+            this.textBoxStartLine.Location = new System.Drawing.Point(404, 47);
+            this.textBoxStartLine.Name = "textBoxStartLine";
+            this.textBoxStartLine.Size = new System.Drawing.Size(73, 20);
+            this.textBoxStartLine.TabIndex = 8;
             // 
-            // label1
+            // labelStartLine
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(293, 47);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(105, 13);
-            this.label1.TabIndex = 7;
-            this.label1.Text = "Start import from line:";
+            this.labelStartLine.AutoSize = true;
+            this.labelStartLine.Location = new System.Drawing.Point(293, 47);
+            this.labelStartLine.Name = "labelStartLine";
+            this.labelStartLine.Size = new System.Drawing.Size(105, 13);
+            this.labelStartLine.TabIndex = 7;
+            this.labelStartLine.Text = "Start import from line:";
             // 
             // checkBoxDelimiterTreatConsecutive
             // 
@@ -659,7 +659,7 @@ namespace Geoids
             InitializeComponent();
         }
 
-        private void buttonBRowseFile_Click(object sender, EventArgs e)
+        private void buttonBrowseFile_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFile = new OpenFileDialog();
             openFile.FileName = textBoxFileName.Text;
@@ -690,7 +690,7 @@ namespace Geoids
             filelines_ = System.IO.File.ReadAllLines(s);
             // The new table's columns are unassigned until ColumnTypeChanged enables Start again.
             buttonStart.Enabled = false;
-            char ch = FindDelimiter2();
+            char ch = FindDelimiter();
 			if(ch == '*')
 			{
 				AddAllLinesAsOnceColumn();
@@ -778,12 +778,12 @@ namespace Geoids
 		/// Tries space, tab, comma, colon and semicolon in that order and takes the first that
 		/// passes either test. '*' means none did.
 		/// </summary>
-		char FindDelimiter2()
+		char FindDelimiter()
 		{
 			char[] chars = new char[]{' ', '\t', ',', ':', ';'};
 			foreach(char ch in chars)
 			{
-				if(CheckRepeatCharacter2(ch))
+				if(CheckRepeatCharacter(ch))
 					return ch;
 				if(CheckTheSameSizeOfDelimiters(ch))
 					return ch;
@@ -795,7 +795,7 @@ namespace Geoids
 		/// Fixed-position test: the character must sit at its first-line position in every line. "1
 		/// 2" and "3 4" pass for space, and a shorter line fails.
 		/// </summary>
-		bool CheckRepeatCharacter2(char ch)
+		bool CheckRepeatCharacter(char ch)
 		{
 			int firstindex = filelines_[0].IndexOf(ch);
 			if(firstindex == -1)

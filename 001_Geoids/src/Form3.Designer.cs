@@ -40,7 +40,7 @@ namespace Geoids
             this.buttonBrowseDataBaseFile = new System.Windows.Forms.Button();
             this.textBoxDataBaseFile = new System.Windows.Forms.TextBox();
             this.groupBoxGeoids = new System.Windows.Forms.GroupBox();
-            this.radioButton_userfeoids = new System.Windows.Forms.RadioButton();
+            this.radioButton_UserGeoids = new System.Windows.Forms.RadioButton();
             this.radioButton_AllGeoids = new System.Windows.Forms.RadioButton();
             this.buttonImport = new System.Windows.Forms.Button();
             this.buttonDelete = new System.Windows.Forms.Button();
@@ -83,7 +83,7 @@ namespace Geoids
             // 
             // groupBoxGeoids
             // 
-            this.groupBoxGeoids.Controls.Add(this.radioButton_userfeoids);
+            this.groupBoxGeoids.Controls.Add(this.radioButton_UserGeoids);
             this.groupBoxGeoids.Controls.Add(this.radioButton_AllGeoids);
             this.groupBoxGeoids.Controls.Add(this.buttonImport);
             this.groupBoxGeoids.Controls.Add(this.buttonDelete);
@@ -97,18 +97,18 @@ namespace Geoids
             this.groupBoxGeoids.TabStop = false;
             this.groupBoxGeoids.Text = "Geoids";
             // 
-            // radioButton_userfeoids
+            // radioButton_UserGeoids
             // 
-            this.radioButton_userfeoids.AutoSize = true;
-            this.radioButton_userfeoids.Checked = true;
-            this.radioButton_userfeoids.Location = new System.Drawing.Point(553, 19);
-            this.radioButton_userfeoids.Name = "radioButton_userfeoids";
-            this.radioButton_userfeoids.Size = new System.Drawing.Size(167, 17);
-            this.radioButton_userfeoids.TabIndex = 6;
-            this.radioButton_userfeoids.TabStop = true;
-            this.radioButton_userfeoids.Text = "show only user defined geoids";
-            this.radioButton_userfeoids.UseVisualStyleBackColor = true;
-            this.radioButton_userfeoids.CheckedChanged += new System.EventHandler(this.radioButton_userfeoids_CheckedChanged);
+            this.radioButton_UserGeoids.AutoSize = true;
+            this.radioButton_UserGeoids.Checked = true;
+            this.radioButton_UserGeoids.Location = new System.Drawing.Point(553, 19);
+            this.radioButton_UserGeoids.Name = "radioButton_UserGeoids";
+            this.radioButton_UserGeoids.Size = new System.Drawing.Size(167, 17);
+            this.radioButton_UserGeoids.TabIndex = 6;
+            this.radioButton_UserGeoids.TabStop = true;
+            this.radioButton_UserGeoids.Text = "show only user defined geoids";
+            this.radioButton_UserGeoids.UseVisualStyleBackColor = true;
+            this.radioButton_UserGeoids.CheckedChanged += new System.EventHandler(this.radioButton_UserGeoids_CheckedChanged);
             // 
             // radioButton_AllGeoids
             // 
@@ -161,7 +161,7 @@ namespace Geoids
             this.buttonAttach.TabIndex = 1;
             this.buttonAttach.Text = "Attach...";
             this.buttonAttach.UseVisualStyleBackColor = true;
-            this.buttonAttach.Click += new System.EventHandler(this.buttonNew_Click);
+            this.buttonAttach.Click += new System.EventHandler(this.buttonAttach_Click);
             // 
             // dataGridViewGeoids
             // 
@@ -201,7 +201,7 @@ namespace Geoids
         private Button buttonEdit;
         private Button buttonAttach;
         private Button buttonImport;
-        private RadioButton radioButton_userfeoids;
+        private RadioButton radioButton_UserGeoids;
         private RadioButton radioButton_AllGeoids;
 
     }

@@ -83,7 +83,7 @@ namespace Geoids
             // A geoid is a transformation row with an empty source vertical system and a non-empty
             // target vertical system. Editable = 1 narrows the list to user-defined ones.
             string filter = "SourceVerticalSystemID = '' AND TargetVerticalSystemID  <> ''";
-            if (radioButton_userfeoids.Checked) filter += " AND Editable = 1";
+            if (radioButton_UserGeoids.Checked) filter += " AND Editable = 1";
 
             System.Data.DataTable dt = new System.Data.DataTable("Geoids");
             dt.Columns.Add("Geoid");
@@ -124,7 +124,7 @@ namespace Geoids
             dataGridViewGeoids.Enabled = true; 
         }
 
-        private void buttonNew_Click(object sender, EventArgs e)
+        private void buttonAttach_Click(object sender, EventArgs e)
         {
             Form2 geoidwizard = new Form2(crs_,"");
             geoidwizard.parent_ = this;
@@ -145,7 +145,7 @@ namespace Geoids
             UpdateGeoidList();
         }
 
-        private void radioButton_userfeoids_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_UserGeoids_CheckedChanged(object sender, EventArgs e)
         {
             UpdateGeoidList();
         }
