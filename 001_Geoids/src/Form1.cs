@@ -717,8 +717,6 @@ namespace Geoids
                 radioButtonDelimiterComma.Checked = true;
             if (delimiterchar == ' ')
                 radioButtonDelimiterSpace.Checked = true;
-            if (delimiterchar == ' ')
-                radioButtonDelimiterSpace.Checked = true;
         }
 
 
@@ -1065,10 +1063,9 @@ namespace Geoids
             if (index == -1)
                 return;
 
-            ComboBox[] boxes2 = GetFormatComboBoxes();
             // The format combo in the same position is aligned under the type combo. Its list is
             // rebuilt on every type change, which resets the unit to index 0.
-            ComboBox combo2 = boxes2[index];
+            ComboBox combo2 = GetFormatComboBoxes()[index];
             combo2.Enabled = true;
             combo2.Visible = true;
             Point location = combo2.Location;
@@ -1553,11 +1550,11 @@ namespace Geoids
             // 3 marks latitude/longitude and 1 marks northing/easting.
             if ((xtype == 3 && ytype == 4))
             {
-                writer.Write((Int32)3); // Geographic coordinates
+                writer.Write(3); // Geographic coordinates
             }
             else if ((xtype == 1 && ytype == 2))
             {
-                writer.Write((Int32)1); // Projected coordinates
+                writer.Write(1); // Projected coordinates
             }
 
             // Combo indices 0 to 3 are written as 1 to 4. The browse handler selects index 0, so
@@ -1595,7 +1592,7 @@ namespace Geoids
                     bytesforcell = 8;
                     break;
             }
-            writer.Write((Int32)(rows * cols * bytesforcell));
+            writer.Write(rows * cols * bytesforcell);
 
 
 
@@ -1718,7 +1715,7 @@ namespace Geoids
                         writer.Write(ui16);
                         break;
                     case 4: // 32-bit unsigned integers
-                        UInt32 ui32 = (UInt32)(!nan ? (UInt32)(((value - minu) * multiplier) + 1.0 + 0.5) : (UInt32)0);
+                        UInt32 ui32 = !nan ? (UInt32)(((value - minu) * multiplier) + 1.0 + 0.5) : (UInt32)0;
                         writer.Write(ui32);
                         break;
                     case 5: // 32-bit (single) floats
@@ -1879,7 +1876,7 @@ namespace Geoids
                 writer.Write(west);
                 writer.Write(east);
                 writer.Write(step2);
-                writer.Write((double)minu_);
+                writer.Write(minu_);
                 if (outfileformat_ == 101)
                 {
                     for (int i = 0; i < undulations_float_.Length; ++i)

@@ -80,8 +80,7 @@ namespace LocalizationConverter
             for (int i = 0; i < controls.Length; i++)
             {
                 // A file with fewer lines blanks the remaining boxes, and extra lines are ignored.
-                var previousText = i < previousValues.Length ? previousValues[i] : "";
-                controls[i].Text = previousText;
+                controls[i].Text = i < previousValues.Length ? previousValues[i] : "";
             }
         }
 
