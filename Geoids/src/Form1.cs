@@ -693,7 +693,7 @@ namespace Geoids
             char ch = FindDelimiter();
 			if(ch == '*')
 			{
-				AddAllLinesAsOnceColumn();
+				AddAllLinesAsOneColumn();
 				return;
 			}
 
@@ -725,7 +725,7 @@ namespace Geoids
         /// selectors are hidden, so Start cannot be enabled. The width allows about 6 px per
         /// character of the first line.
         /// </summary>
-        void AddAllLinesAsOnceColumn()
+        void AddAllLinesAsOneColumn()
         {
             DataTable table = new DataTable("Geoid Separation File");
             table.Columns.Add(new DataColumn("Select"));

@@ -15,7 +15,7 @@ namespace GLib {
                 }
                 else {
                     // GetChildRows returns DataRow[], and the cast to the typed array holds only
-                    // because the child table creates CoordinateSystemsGroupsRow instances through
+                    // because the child table creates CoordinateSystemGroupsRow instances through
                     // its own row builder.
                     return ((CoordinateSystemGroupsRow[])(base.GetChildRows(this.Table.ChildRelations["GeographicAreas_CoordinateSystemGroups"])));
                 }
